@@ -44,13 +44,11 @@ namespace SoundPlayer
 
 		}
 
-		private void Fatto()
+		private async void Fatto()
 		{
 			WindowDone m_WindowDone = new WindowDone();
 			m_WindowDone.Show();
-			// Blocks the UI thread for 1.7 seconds, so the window cannot repaint or respond while
-			// it is open.
-			System.Threading.Thread.Sleep(1700);
+			await System.Threading.Tasks.Task.Delay(1700);
 			m_WindowDone.Close();
 
 
