@@ -20,7 +20,7 @@ namespace SoundPlayer
 
 			// BaseDirectory ends with a backslash, so cutting at the last one drops only that
 			// trailing separator; the file name is appended with its own backslash.
-			m_dir = String.Format("{0}", CurentFolder.Substring(0, CurentFolder.LastIndexOf(@"\")));
+			m_dir = CurentFolder.Substring(0, CurentFolder.LastIndexOf(@"\"));
 
 			string m_FileWaw = m_dir + @"\filewav.wav";
 
